@@ -1,0 +1,28 @@
+using System.Windows;
+
+// ReSharper disable PartialTypeWithSinglePart
+
+namespace LoadProfileGenerator
+{
+    public partial class ScrollingErrorWindow : Window
+    {
+        public ScrollingErrorWindow(string message, string header = "Error")
+        {
+            // Must run first: TextBlock1 is assigned here, and the XAML title would overwrite
+            // header.
+            InitializeComponent();
+            TextBlock1.Text = message;
+            Title = header;
+        }
+
+        private void Button1Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        private void CopyToClipboard(object sender, RoutedEventArgs e)
+        {
+            Clipboard.SetText(TextBlock1.Text);
+        }
+    }
+}
