@@ -15,7 +15,7 @@ namespace LoadProfileGenerator
             Title = header;
         }
 
-        private void Button1Click(object sender, RoutedEventArgs e)
+        private void CloseButtonClick(object sender, RoutedEventArgs e)
         {
             Close();
         }
