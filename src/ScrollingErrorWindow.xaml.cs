@@ -8,10 +8,10 @@ namespace LoadProfileGenerator
     {
         public ScrollingErrorWindow(string message, string header = "Error")
         {
-            // Must run first: TextBlock1 is assigned here, and the XAML title would overwrite
+            // Must run first: MessageTextBlock is assigned here, and the XAML title would overwrite
             // header.
             InitializeComponent();
-            TextBlock1.Text = message;
+            MessageTextBlock.Text = message;
             Title = header;
         }
 
@@ -22,7 +22,7 @@ namespace LoadProfileGenerator
 
         private void CopyToClipboard(object sender, RoutedEventArgs e)
         {
-            Clipboard.SetText(TextBlock1.Text);
+            Clipboard.SetText(MessageTextBlock.Text);
         }
     }
 }
